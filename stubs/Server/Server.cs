@@ -21,6 +21,9 @@ namespace Stubs.Server
 		static readonly Dictionary<Guid, Func<object>> classes = new Dictionary<Guid, Func<object>>
 		{
 			{ typeof(CoordinateDataClass).GUID, () => new CoordinateDataStandIn() },
+			{ typeof(DXDataObjectClass).GUID, () => new DXDataObjectStandIn() },
+			{ typeof(DXDataObjectSetClass).GUID, () => new DXDataObjectSetStandIn() },
+			{ typeof(DataObjectContainerClass).GUID, () => new DataObjectContainerStandIn() },
 		};
 
 		// Kept here so that the delegate that native code calls is not collected.
