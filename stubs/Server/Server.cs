@@ -24,6 +24,9 @@ namespace Stubs.Server
 			{ typeof(DXDataObjectClass).GUID, () => new DXDataObjectStandIn() },
 			{ typeof(DXDataObjectSetClass).GUID, () => new DXDataObjectSetStandIn() },
 			{ typeof(DataObjectContainerClass).GUID, () => new DataObjectContainerStandIn() },
+			{ typeof(DataExchangeDefClass).GUID, () => new DataExchangeDefStandIn() },
+			{ typeof(SurveyDataMergerClass).GUID, () => new SurveyDataMergerStandIn() },
+			{ typeof(GSIOpCodeHandlerLiscadClass).GUID, () => new GSIOpCodeHandlerLiscadStandIn() },
 		};
 
 		// Kept here so that the delegate that native code calls is not collected.
