@@ -27,6 +27,10 @@ namespace Stubs.Server
 			{ typeof(DataExchangeDefClass).GUID, () => new DataExchangeDefStandIn() },
 			{ typeof(SurveyDataMergerClass).GUID, () => new SurveyDataMergerStandIn() },
 			{ typeof(GSIOpCodeHandlerLiscadClass).GUID, () => new GSIOpCodeHandlerLiscadStandIn() },
+			{ typeof(DataExchangeGeneralPPClass).GUID, () => new PropertyPageStandIn("General") },
+			{ typeof(PrefixSeparatorAndLogFileSettingPPClass).GUID, () => new PropertyPageStandIn("Prefix Separator and Log File") },
+			{ typeof(SpatialReferencePPClass).GUID, () => new PropertyPageStandIn("Spatial Reference") },
+			{ typeof(SurveyFormatGeneralPPClass).GUID, () => new PropertyPageStandIn("Format") },
 		};
 
 		// Kept here so that the delegate that native code calls is not collected.
