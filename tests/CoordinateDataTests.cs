@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 using ESRI.ArcGIS.SurveyDataEx;
 using ESRI.ArcGIS.SurveyExt;
 using Stubs.Server;

@@ -2,7 +2,6 @@
 // that Merge hands them on to is the host's and absent here.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using ESRI.ArcGIS.esriSystem;
 using ESRI.ArcGIS.SurveyDataEx;
 using ESRI.ArcGIS.SurveyExt;
@@ -27,9 +26,10 @@ namespace Stubs.Server
 
 		public ISurveyObject GetObjectByID(int ID)
 		{
-			if (!objects.Any(o => o.Key == ID))
-				throw new ArgumentOutOfRangeException("ID");
-			return objects.First(o => o.Key == ID).Value;
+			foreach (var added in objects)
+				if (added.Key == ID)
+					return added.Value;
+			throw new ArgumentOutOfRangeException("ID");
 		}
 
 		/// <summary>
